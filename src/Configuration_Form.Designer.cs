@@ -22,11 +22,13 @@ namespace DalleNo
             this.toolStepThree = new System.Windows.Forms.ToolTip(this.components);
             this.timerOnTime = new System.Windows.Forms.Timer(this.components);
             this.timerFlashData = new System.Windows.Forms.Timer(this.components);
+            this.timerReceive = new System.Windows.Forms.Timer(this.components);
             this.toolStepOne = new System.Windows.Forms.ToolTip(this.components);
             this.toolStepTwo = new System.Windows.Forms.ToolTip(this.components);
             this.btnWriteToESC = new System.Windows.Forms.Button();
             this.lnkAbout = new System.Windows.Forms.LinkLabel();
             this.lnkInstructions = new System.Windows.Forms.LinkLabel();
+            this.lnkUpdate = new System.Windows.Forms.LinkLabel();
             this.toolBattery = new System.Windows.Forms.ToolTip(this.components);
             this.rtbState = new System.Windows.Forms.RichTextBox();
             this.lnkDownloadDrivers = new System.Windows.Forms.LinkLabel();
@@ -196,6 +198,11 @@ namespace DalleNo
             this.timerFlashData.Interval = 1000;
             this.timerFlashData.Tick += new System.EventHandler(this.timerFlash_Tick);
             // 
+            // timerReceive
+            // 
+            this.timerReceive.Interval = 10;
+            this.timerReceive.Tick += new System.EventHandler(this.timerReceive_Tick);
+            // 
             // btnWriteToESC
             // 
             this.btnWriteToESC.BackColor = System.Drawing.Color.Gainsboro;
@@ -237,6 +244,18 @@ namespace DalleNo
             this.lnkInstructions.Text = "Instructions";
             this.lnkInstructions.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkInstructions_LinkClicked_1);
             // 
+            // lnkUpdate
+            // 
+            this.lnkUpdate.AutoSize = true;
+            this.lnkUpdate.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.lnkUpdate.Location = new System.Drawing.Point(655, 57);
+            this.lnkUpdate.Name = "lnkUpdate";
+            this.lnkUpdate.Size = new System.Drawing.Size(96, 13);
+            this.lnkUpdate.TabIndex = 166;
+            this.lnkUpdate.TabStop = true;
+            this.lnkUpdate.Text = "Check for Updates";
+            this.lnkUpdate.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkUpdate_LinkClicked);
+            // 
             // rtbState
             // 
             this.rtbState.BackColor = System.Drawing.Color.Gainsboro;
@@ -260,8 +279,7 @@ namespace DalleNo
             this.lnkDownloadDrivers.TabIndex = 146;
             this.lnkDownloadDrivers.TabStop = true;
             this.lnkDownloadDrivers.Text = "Download Prolific USB Driver from the Prolific website";
-            this.lnkDownloadDrivers.Visible = false;
-            this.lnkDownloadDrivers.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkDownloadDrivers_LinkClicked_1);
+            this.lnkDownloadDrivers.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkDownloadDrivers_LinkClicked);
             // 
             // cmbComPort
             // 
@@ -1632,6 +1650,7 @@ namespace DalleNo
             this.Controls.Add(this.btnWriteToESC);
             this.Controls.Add(this.lnkAbout);
             this.Controls.Add(this.lnkInstructions);
+            this.Controls.Add(this.lnkUpdate);
             this.Controls.Add(this.rtbState);
             this.Controls.Add(this.imgLogo);
             this.Controls.Add(this.lnkDownloadDrivers);
@@ -1699,11 +1718,13 @@ namespace DalleNo
         private System.Windows.Forms.ToolTip toolStepThree;
         private System.Windows.Forms.Timer timerOnTime;
         private System.Windows.Forms.Timer timerFlashData;
+        private System.Windows.Forms.Timer timerReceive;
         private System.Windows.Forms.ToolTip toolStepOne;
         private System.Windows.Forms.ToolTip toolStepTwo;
         private System.Windows.Forms.Button btnWriteToESC;
         private System.Windows.Forms.LinkLabel lnkAbout;
         private System.Windows.Forms.LinkLabel lnkInstructions;
+        private System.Windows.Forms.LinkLabel lnkUpdate;
         private System.Windows.Forms.ToolTip toolBattery;
         internal System.Windows.Forms.RichTextBox rtbState;
         private System.Windows.Forms.PictureBox imgLogo;

@@ -36,6 +36,8 @@ namespace DalleNo
         {
             InitializeComponent();
             SerialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(SerialPort1_DataReceived);
+            // Mono never raises DataReceived, so there the open port is polled
+            timerReceive.Enabled = Type.GetType("Mono.Runtime") != null;
             this.Load += new EventHandler(Form1_Load);
         }
         private void Form1_Load(object sender, EventArgs e)
@@ -311,7 +313,7 @@ namespace DalleNo
                     }
                     else if (cmbESCVersion.SelectedItem.ToString().Contains("2-8S"))
                     {
-                        byteData[5] = 0x6;                       
+                        byteData[5] = 0x3;                       
                     }
                     else if (cmbESCVersion.SelectedItem.ToString().Contains("3-16S"))
                     {
@@ -342,7 +344,7 @@ namespace DalleNo
                     }
                     else if (cmbESCVersion.SelectedItem.ToString().Contains("2-8S"))
                     {                        
-                        byteData[6] = 0x4;
+                        byteData[6] = 0x1;
                     }
                     else if (cmbESCVersion.SelectedItem.ToString().Contains("3-16S"))
                     {                        
@@ -503,7 +505,7 @@ namespace DalleNo
         {
              Version latestVersion = null;
              string latestVersionDownload = string.Empty;
-             String url = "http://updates.example/pcs/CurrentVersion.xml";
+             String url = System.Configuration.ConfigurationManager.AppSettings["UpdateUrl"];
             
             string latestVersionString = string.Empty;
             try
@@ -584,26 +586,26 @@ namespace DalleNo
         private void SetDefaultValues()
         {
             //Safety
-            rbnPFBrakeOFF.Select();
-            rbn2to4.Select();
-            rbnHeliNormal.Select(); rbnReverseOn.Select();
+            rbnPFBrakeOFF.Checked = true;
+            rbn2to4.Checked = true;
+            rbnHeliNormal.Checked = true; rbnReverseOn.Checked = true;
             cmbStartPower.SelectedIndex = 0;
             //Performance
-            rbnTiming0.Select(); cmbTimingDegree.Value = 0;
-            rbn8khz.Select(); rbnMedium.Select();
+            rbnTiming0.Checked = true; cmbTimingDegree.Value = 0;
+            rbn8khz.Checked = true; rbnMedium.Checked = true;
             //Battery:
-            rbnLipo.Select(); cmbCutOffNi.SelectedIndex = 4;
+            rbnLipo.Checked = true; cmbCutOffNi.SelectedIndex = 4;
             // Index 12 of the LiPo list is "3.2".
             cmbCellCount.SelectedIndex = 0; cmbCutOffLi.SelectedIndex = 12;
-            rbnSlowCutOff.Select(); cmbIniPoint.SelectedIndex = 0;
+            rbnSlowCutOff.Checked = true; cmbIniPoint.SelectedIndex = 0;
             cmbEndPoint.SelectedIndex = 0;
             //Fine Tune
-            rbnLinear.Select(); rbnRotationLeft.Select();
-            rbnABS0.Select(); cmbPowerLimitFor.SelectedIndex = 0;
+            rbnLinear.Checked = true; rbnRotationLeft.Checked = true;
+            rbnABS0.Checked = true; cmbPowerLimitFor.SelectedIndex = 0;
             cmbPowerLimitRev.SelectedIndex = 0; cmbDelay.SelectedIndex = 0;
             cmbForPoint.SelectedIndex = 0; cmbRevPoint.SelectedIndex = 0;
             //Telemetry
-            rbnMonitorOn.Select();
+            rbnMonitorOn.Checked = true;
         }
         
         /// <summary>
@@ -619,19 +621,19 @@ namespace DalleNo
             foreach (Control c in grpDragBrake.Controls)
             {
                 // A stored 0 gives -1, which matches no TabIndex, so the default stays selected.
-                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[9]-1))) { c.Select(); break; }
+                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[9]-1))) { (c as RadioButton).Checked = true; break; }
             }
             foreach (Control c in grpMotorPole.Controls)
             {
-                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[10]-1))) { c.Select(); break; }
+                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[10]-1))) { (c as RadioButton).Checked = true; break; }
             }
             foreach (Control c in grpHeliMode.Controls)
             {
-                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[11]-1))) { c.Select(); break; }
+                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[11]-1))) { (c as RadioButton).Checked = true; break; }
             }
             foreach (Control c in grpReverse.Controls)
             {
-                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[12]-1))) { c.Select(); break; }
+                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[12]-1))) { (c as RadioButton).Checked = true; break; }
             }
             // A byte of 0 gives -1. That passes the bound check, and SelectedIndex = -1 clears the
             // selection instead of throwing.
@@ -642,27 +644,27 @@ namespace DalleNo
             {
                 switch (byteData[14] - 1)
                 {
-                    case 0: rbnTiming0.Select(); break;
-                    case 5: rbnTiming5.Select(); break;
-                    case 10: rbnTiming10.Select(); break;
-                    case 15: rbnTiming15.Select(); break;
-                    case 20: rbnTiming20.Select(); break;
-                    case 25: rbnTiming25.Select(); break;
-                    case 30: rbnTiming30.Select(); break;
-                    default: rbnTimingOther.Select(); cmbTimingDegree.Value = byteData[14] - 1; break; 
+                    case 0: rbnTiming0.Checked = true; break;
+                    case 5: rbnTiming5.Checked = true; break;
+                    case 10: rbnTiming10.Checked = true; break;
+                    case 15: rbnTiming15.Checked = true; break;
+                    case 20: rbnTiming20.Checked = true; break;
+                    case 25: rbnTiming25.Checked = true; break;
+                    case 30: rbnTiming30.Checked = true; break;
+                    default: rbnTimingOther.Checked = true; cmbTimingDegree.Value = byteData[14] - 1; break; 
                 }
             }
             foreach (Control c in grpFrequency.Controls)
             {
-                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[15] - 1))) { c.Select(); break; }
+                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[15] - 1))) { (c as RadioButton).Checked = true; break; }
             }
             foreach (Control c in grpAcceleration.Controls)
             {
-                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[16] - 1))) { c.Select(); break; }
+                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[16] - 1))) { (c as RadioButton).Checked = true; break; }
             }
             foreach (Control c in grpBatteryConfiguration.Controls)
             {
-                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[17]- 1))) { c.Select(); break; }
+                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[17]- 1))) { (c as RadioButton).Checked = true; break; }
             }
             if ((byteData[18] - 1) < cmbCutOffNi.Items.Count) cmbCutOffNi.SelectedIndex = byteData[18] - 1;
             // The cell count is stored as the actual cell number, not an index. The bound check
@@ -676,22 +678,22 @@ namespace DalleNo
             if ((byteData[20] - 1) < cmbCutOffLi.Items.Count) cmbCutOffLi.SelectedIndex = byteData[20] - 1;
             foreach (Control c in grpLVC.Controls)
             {
-                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[21] - 1))) { c.Select(); break; }
+                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[21] - 1))) { (c as RadioButton).Checked = true; break; }
             }
             if ((byteData[22] - 1) < cmbIniPoint.Items.Count) cmbIniPoint.SelectedIndex = byteData[22] - 1;
             if ((byteData[23] - 1) < cmbEndPoint.Items.Count) cmbEndPoint.SelectedIndex = byteData[23] - 1;
             //Fine Tune
             foreach (Control c in grpThrottleCurve.Controls)
             {
-                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[24]-1))) { c.Select(); break; }
+                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[24]-1))) { (c as RadioButton).Checked = true; break; }
             }
             foreach (Control c in grpRotation.Controls)
             {
-                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[25]-1))) { c.Select(); break; }
+                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[25]-1))) { (c as RadioButton).Checked = true; break; }
             }
             foreach (Control c in grpABSBraking.Controls)
             {
-                if (c is RadioButton && ((c as RadioButton).TabIndex ==(byteData[26]-1))) { c.Select(); break; }
+                if (c is RadioButton && ((c as RadioButton).TabIndex ==(byteData[26]-1))) { (c as RadioButton).Checked = true; break; }
             }
             if ((byteData[27] - 1) < cmbPowerLimitFor.Items.Count) cmbPowerLimitFor.SelectedIndex = byteData[27] - 1;
             if ((byteData[28] - 1) < cmbPowerLimitRev.Items.Count) cmbPowerLimitRev.SelectedIndex = byteData[28] - 1;
@@ -702,7 +704,7 @@ namespace DalleNo
             //Telmentry
             foreach (Control c in grpTimingMonitor.Controls)
             {
-                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[33] - 1))) { c.Select(); break; }
+                if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[33] - 1))) { (c as RadioButton).Checked = true; break; }
             }
             if ((byteData[34] - 1) < cmbCutOffFe.Items.Count) cmbCutOffFe.SelectedIndex = byteData[34]-1;
                         
@@ -817,7 +819,7 @@ namespace DalleNo
             {
                 if (c is RadioButton && (c as RadioButton).Checked) { byteData[33] = (byte)(c.TabIndex + 1); break; }
             }
-            byteData[34] = (byte)(cmbCutOffLi.SelectedIndex + 1);
+            byteData[34] = (byte)(cmbCutOffFe.SelectedIndex + 1);
         }
 
         private void lnkDownloadDrivers_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -986,6 +988,11 @@ namespace DalleNo
 
         }
         #endregion
+
+        private void timerReceive_Tick(object sender, EventArgs e)
+        {
+            if (SerialPort1.IsOpen && SerialPort1.BytesToRead > 0) SerialPort1_DataReceived(SerialPort1, null);
+        }
         //Timing other degree
         private void rbnTimingOther_CheckedChanged_1(object sender, EventArgs e)
         {
