@@ -884,7 +884,8 @@ namespace DalleNo
                           );                                       
                     int BytesToRead = SerialPort1.BytesToRead;                     //read encode bytes                   
                     byte[] data4 = new byte[BytesToRead];
-                    SerialPort1.Read(data4, 0, BytesToRead);                   
+                    // Mono's Read waits for a byte even when none is asked for
+                    if (BytesToRead > 0) SerialPort1.Read(data4, 0, BytesToRead);                   
                 }
             }
             else
