@@ -19,6 +19,9 @@ namespace DalleNo.Tests
                 Assert.False(form.Get<GroupBox>("grpSetting").Enabled);
                 Assert.False(form.Get<GroupBox>("grpESCtype").Enabled);
             }
+            Ui.DriverKey();
+            using (var form = Ui.Open())
+                Assert.False(form.Get<LinkLabel>("lnkDownloadDrivers").Enabled);
         }
 
         [Fact]

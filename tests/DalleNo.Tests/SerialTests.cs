@@ -41,7 +41,6 @@ namespace DalleNo.Tests
                 var button = form.Get<Button>("bnOpenClose");
                 Assert.StartsWith("You selected " + esc.Link + " is OK.", form.State());
                 Assert.True(form.Get<PictureBox>("pbLEDon").Visible);
-                Assert.False(form.Get<LinkLabel>("lnkDownloadDrivers").Enabled);
                 form.ClickOn("bnOpenClose");
                 Assert.Equal("Open", button.Text);
                 Assert.True(form.Get<PictureBox>("pbLEDoff").Visible);
