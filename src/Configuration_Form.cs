@@ -469,23 +469,30 @@ namespace DalleNo
             // values 1 and 3 with zero masks give 0 + 1 + 0 + 3 = 4. It must be reset before each
             // write, because byteData[64] is not sent as a frame byte.
             byteData[64] = 0;
-            SerialPort1.Write("@");                      //let the esc start to write      
-            for (int i = 0; i < 64; i++)
+            try
             {
-                byte r = 0x00; 
-                byteData[64] += byteData[i]; 
-                byteData[64] += r;
-                sendByte[0] = r;
-                SerialPort1.Write(sendByte, 0, 1);
-                // The per-byte pause paces the controller. Removing it would send the whole frame
-                // in one burst.
-                System.Threading.Thread.Sleep(10);
-                sendByte[0] = (byte)(byteData[i]^r);
-                SerialPort1.Write(sendByte, 0, 1);
-                System.Threading.Thread.Sleep(10);
+                SerialPort1.Write("@");                      //let the esc start to write      
+                for (int i = 0; i < 64; i++)
+                {
+                    byte r = 0x00; 
+                    byteData[64] += byteData[i]; 
+                    byteData[64] += r;
+                    sendByte[0] = r;
+                    SerialPort1.Write(sendByte, 0, 1);
+                    // The per-byte pause paces the controller. Removing it would send the whole frame
+                    // in one burst.
+                    System.Threading.Thread.Sleep(10);
+                    sendByte[0] = (byte)(byteData[i]^r);
+                    SerialPort1.Write(sendByte, 0, 1);
+                    System.Threading.Thread.Sleep(10);
+                }
+                sendByte[0] = byteData[64];                        //the last data is the sum of all data
+                SerialPort1.Write(sendByte, 0, 1);            
             }
-            sendByte[0] = byteData[64];                        //the last data is the sum of all data
-            SerialPort1.Write(sendByte, 0, 1);            
+            catch (Exception ex)
+            {
+                MessageBox.Show("Write Failed!  " + ex.Message);
+            }
             // The receiver is reset to command mode so that the controller's reply characters,
             // such as '#' or '!', are parsed one at a time.
             iWaitChar = 1;
@@ -511,30 +518,32 @@ namespace DalleNo
             try
             {
            
-                XmlTextReader reader = new XmlTextReader(url);
-                reader.DtdProcessing = DtdProcessing.Ignore;
-                reader.XmlResolver = null;
-                reader.MoveToContent();
-                string elementName = "";
-                if ((reader.NodeType == XmlNodeType.Element) && (reader.Name == "SoltaNixPCS"))
+                using (XmlTextReader reader = new XmlTextReader(url))
                 {
-                    while (reader.Read())
+                    reader.DtdProcessing = DtdProcessing.Ignore;
+                    reader.XmlResolver = null;
+                    reader.MoveToContent();
+                    string elementName = "";
+                    if ((reader.NodeType == XmlNodeType.Element) && (reader.Name == "SoltaNixPCS"))
                     {
-                        if (reader.NodeType == XmlNodeType.Element)
-                            elementName = reader.Name;
-                        else
+                        while (reader.Read())
                         {
-                            if ((reader.NodeType == XmlNodeType.Text) && (reader.HasValue))
+                            if (reader.NodeType == XmlNodeType.Element)
+                                elementName = reader.Name;
+                            else
                             {
-                                switch (elementName)
+                                if ((reader.NodeType == XmlNodeType.Text) && (reader.HasValue))
                                 {
-                                    case "CurrentVersion":
-                                        latestVersion = new Version(reader.Value);
-                                        latestVersionString = reader.Value.ToString();
-                                        break;
-                                    case "SoftwareUrl":
-                                        latestVersionDownload = reader.Value;
-                                        break;
+                                    switch (elementName)
+                                    {
+                                        case "CurrentVersion":
+                                            latestVersion = new Version(reader.Value);
+                                            latestVersionString = reader.Value.ToString();
+                                            break;
+                                        case "SoftwareUrl":
+                                            latestVersionDownload = reader.Value;
+                                            break;
+                                    }
                                 }
                             }
                         }
@@ -555,9 +564,10 @@ namespace DalleNo
                 if (DialogResult.Yes == MessageBox.Show(this, question, message, MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 {
                     Uri downloadUri;
-                    // Only absolute http or https URLs from the document are launched, so other
-                    // schemes in SoftwareUrl are never passed to the shell.
-                    if (Uri.TryCreate(latestVersionDownload, UriKind.Absolute, out downloadUri)
+                    // Only absolute http or https URLs from a document read over https are launched,
+                    // so plain HTTP never picks the address and other schemes never reach the shell.
+                    if (url.StartsWith("https://", StringComparison.OrdinalIgnoreCase)
+                        && Uri.TryCreate(latestVersionDownload, UriKind.Absolute, out downloadUri)
                         && (downloadUri.Scheme == Uri.UriSchemeHttp || downloadUri.Scheme == Uri.UriSchemeHttps))
                     {
                         System.Diagnostics.Process.Start(downloadUri.AbsoluteUri);
@@ -667,12 +677,10 @@ namespace DalleNo
                 if (c is RadioButton && ((c as RadioButton).TabIndex == (byteData[17]- 1))) { (c as RadioButton).Checked = true; break; }
             }
             if ((byteData[18] - 1) < cmbCutOffNi.Items.Count) cmbCutOffNi.SelectedIndex = byteData[18] - 1;
-            // The cell count is stored as the actual cell number, not an index. The bound check
-            // compares it against the item count, and the text is set directly. If the text is not
-            // in the list, it only shows as typed text.
-            if ((byteData[19] - 1) < cmbCellCount.Items.Count) cmbCellCount.Text = byteData[19].ToString() + "S";
-            // A value of 1 is the Auto marker written by Values_to_date, so it overrides the "1S"
-            // text set just above.
+            // The cell count is stored as the actual cell number, not an index, so it is shown only
+            // when the list holds that count. Otherwise Auto stays.
+            if (cmbCellCount.Items.Contains(byteData[19].ToString() + "S")) cmbCellCount.Text = byteData[19].ToString() + "S";
+            // A value of 1 is the Auto marker written by Values_to_date, so Auto is shown.
             if (byteData[19] == 1) cmbCellCount.Text = "Auto";
 
             if ((byteData[20] - 1) < cmbCutOffLi.Items.Count) cmbCutOffLi.SelectedIndex = byteData[20] - 1;
@@ -901,14 +909,15 @@ namespace DalleNo
                 // Frame layout: 64 pairs of (mask, value XOR mask) followed by one checksum byte
                 // at index 128. The checksum is the modulo-256 sum of all 128 pair bytes. Each
                 // value is recovered by XOR-ing its pair. Example: the pair 0x0F, 0x0A gives 0x05.
-                for (int i = 0; i < 64; i++) { chksum += data[2 * i]; chksum += data[2 * i + 1]; byteData[i] =(byte)( data[2 * i] ^ data[2 * i + 1]); }
-                // On a mismatch the controller is asked to resend with '!'. The decoded bytes
-                // still remain in byteData, and iWaitChar stays at its frame size.
-                if (chksum != data[128]) SerialPort1.Write("!");       //the format of the data is incorrect
+                for (int i = 0; i < 64; i++) { chksum += data[2 * i]; chksum += data[2 * i + 1]; }
+                // On a mismatch the controller is asked to resend with '!'. Nothing of the frame
+                // is kept or shown, and iWaitChar stays at its frame size.
+                if (chksum != data[128]) { SerialPort1.Write("!"); return; }       //the format of the data is incorrect
                 else
                 {
                     iWaitChar = 1;                                   //normal receive                    
                 }
+                for (int i = 0; i < 64; i++) byteData[i] = (byte)(data[2 * i] ^ data[2 * i + 1]);
                 // Byte 2 holds the firmware version as two 4-bit halves. Example: 0x23 gives
                 // "2.3".
                 string ESCtype =null, ESCversion = (byteData[2]/16).ToString()+"." + (byteData[2]%16).ToString();
@@ -1052,14 +1061,15 @@ namespace DalleNo
         }     
 
         /// <summary>
-        /// Opening a port that is in use or has been removed throws. This handler has no catch,
-        /// unlike the COM port selection handler.
+        /// Opening a port that is in use or has been removed throws. As in the COM port selection
+        /// handler, the failure is shown and the port stays closed.
         /// </summary>
         private void bnOpenClose_Click(object sender, EventArgs e)
         {
             if (!SerialPort1.IsOpen)
             {
-                SerialPort1.Open();
+                try { SerialPort1.Open(); }
+                catch (Exception ex) { MessageBox.Show("Write Failed!  " + ex.Message); return; }
                 pbLEDon.Visible = true;
                 pbLEDoff.Visible = false;
                 bnOpenClose.Text = "Close";

@@ -44,12 +44,21 @@ namespace DalleNo.Tests
                 form.ClickOn("bnOpenClose");
                 Assert.Equal("Open", button.Text);
                 Assert.True(form.Get<PictureBox>("pbLEDoff").Visible);
+                form.ClickOn("btnDemo");
+                form.Get<ComboBox>("cmbESCVersion").SelectedItem = "Air 2-8S";
+                Assert.StartsWith("|Write Failed!", Ui.MessageBoxes(() => form.ClickOn("btnWriteToESC")).Single());
                 form.ClickOn("bnOpenClose");
                 Assert.Equal("Close", button.Text);
                 Assert.True(form.Get<PictureBox>("pbLEDon").Visible);
 
+                var ports = form.Get<ComboBox>("cmbComPort");
+                ports.SelectedItem = unplugged.Link;
+                form.ClickOn("bnOpenClose");
                 unplugged.Dispose();
-                var said = Ui.MessageBoxes(() => form.Get<ComboBox>("cmbComPort").SelectedItem = unplugged.Link);
+                Assert.StartsWith("|Write Failed!", Ui.MessageBoxes(() => form.ClickOn("bnOpenClose")).Single());
+                Assert.Equal("Open", button.Text);
+                ports.SelectedItem = esc.Link;
+                var said = Ui.MessageBoxes(() => ports.SelectedItem = unplugged.Link);
                 Assert.StartsWith("|Write Failed!", said.Single());
                 Assert.True(form.Get<PictureBox>("pbLEDoff").Visible);
                 Assert.False(form.Get<PictureBox>("pbLEDon").Visible);
@@ -61,7 +70,7 @@ namespace DalleNo.Tests
         {
             var image = EscPeer.Image(3, 7, 5);
             image[9] = 5; image[13] = 4; image[14] = 26; image[16] = 3; image[17] = 3;
-            image[24] = 3; image[27] = 2; image[33] = 2;
+            image[19] = 22; image[24] = 3; image[27] = 2; image[33] = 2;
             using (var esc = new EscPeer())
             using (var form = Connect(esc))
             {
@@ -71,6 +80,7 @@ namespace DalleNo.Tests
                 foreach (var name in new[] { "rbnPFBrakeHard", "rbnTiming25", "rbnHard", "rbnLiFe", "rbnExponential", "rbnMonitorOff" })
                     Assert.True(form.Get<RadioButton>(name).Checked, name);
                 Assert.Equal("15%", form.Get<ComboBox>("cmbStartPower").Text);
+                Assert.Equal("22S", form.Get<ComboBox>("cmbCellCount").Text);
                 Assert.Equal("75%", form.Get<ComboBox>("cmbPowerLimitFor").Text);
                 Assert.True(form.Get<GroupBox>("grpSetting").Enabled);
             }
@@ -85,6 +95,7 @@ namespace DalleNo.Tests
             {
                 esc.Announce(EscPeer.Frame(image, 1));
                 Assert.Equal((byte)'!', esc.Take(1)[0]);
+                Assert.False(form.Get<GroupBox>("grpSetting").Enabled);
                 esc.Send(EscPeer.Frame(image));
                 Ui.WaitFor(() => form.State().Contains("Your ESC type is Car 3-16S"));
             }

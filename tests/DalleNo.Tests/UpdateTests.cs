@@ -10,9 +10,9 @@ namespace DalleNo.Tests
     {
         /// <summary>
         /// Clicks "Check for Updates" with the version document served on this machine (none when
-        /// version is null) and returns what the message boxes said; a question is answered No.
+        /// version is null) and returns what the message boxes said, answering a question as told.
         /// </summary>
-        static List<string> CheckForUpdates(string version)
+        static List<string> CheckForUpdates(string version, DialogResult answer = DialogResult.No)
         {
             var server = new HttpListener();
             server.Prefixes.Add("http://127.0.0.1:8931/");
@@ -30,7 +30,7 @@ namespace DalleNo.Tests
             }
             using (var form = Ui.Open())
             {
-                try { return Ui.MessageBoxes(() => form.ClickOn("lnkUpdate"), DialogResult.No); }
+                try { return Ui.MessageBoxes(() => form.ClickOn("lnkUpdate"), answer); }
                 finally { server.Close(); }
             }
         }
@@ -38,7 +38,8 @@ namespace DalleNo.Tests
         [Fact]
         public void NewerVersionIsOffered()
         {
-            Assert.Equal(new[] { "Version 3.11 Available.|Download SoltaNix PCS 3.11?" }, CheckForUpdates("3.11"));
+            // Read over plain HTTP, the document's download page is not opened (Mono would throw)
+            Assert.Equal(new[] { "Version 3.11 Available.|Download SoltaNix PCS 3.11?" }, CheckForUpdates("3.11", DialogResult.Yes));
         }
 
         [Fact]
