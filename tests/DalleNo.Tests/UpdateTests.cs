@@ -10,9 +10,9 @@ namespace DalleNo.Tests
     {
         /// <summary>
         /// Clicks "Check for Updates" with the version document served on this machine (none when
-        /// version is null) and returns what the message boxes said, answering a question as told.
+        /// version is null) and returns what the message boxes said; a question is answered Yes.
         /// </summary>
-        static List<string> CheckForUpdates(string version, DialogResult answer = DialogResult.No)
+        static List<string> CheckForUpdates(string version)
         {
             var server = new HttpListener();
             server.Prefixes.Add("http://127.0.0.1:8931/");
@@ -30,7 +30,7 @@ namespace DalleNo.Tests
             }
             using (var form = Ui.Open())
             {
-                try { return Ui.MessageBoxes(() => form.ClickOn("lnkUpdate"), answer); }
+                try { return Ui.MessageBoxes(() => form.ClickOn("lnkUpdate"), DialogResult.Yes); }
                 finally { server.Close(); }
             }
         }
@@ -39,7 +39,7 @@ namespace DalleNo.Tests
         public void NewerVersionIsOffered()
         {
             // Read over plain HTTP, the document's download page is not opened (Mono would throw)
-            Assert.Equal(new[] { "Version 3.11 Available.|Download SoltaNix PCS 3.11?" }, CheckForUpdates("3.11", DialogResult.Yes));
+            Assert.Equal(new[] { "Version 3.11 Available.|Download SoltaNix PCS 3.11?" }, CheckForUpdates("3.11"));
         }
 
         [Fact]
