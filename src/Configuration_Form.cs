@@ -457,9 +457,6 @@ namespace DalleNo
         /// </summary>
         private void btnWriteToESC_Click(object sender, EventArgs e)
         {
-            Random random = new Random();       
-            
-            string tempForColor = rtbState.ForeColor.Name;
             byte[] sendByte = new byte[1];
             rtbState.ForeColor = Color.Red;
             rtbState.Text = "\nNow writing the ESC ......\nAbsolutely don't disconnect the ESC";
@@ -867,12 +864,10 @@ namespace DalleNo
         /// </summary>
         private void SerialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
-               string Buffer;
                  if (iWaitChar == 1)
             {
                 if (!SerialPort1.IsOpen) return;
                 receivedChar = (char)SerialPort1.ReadChar();               
-                Buffer = receivedChar.ToString();
                 if (receivedChar == '=') SerialPort1.Write("?");
                 if (receivedChar == '@') iWaitChar = 129;
                 if (receivedChar == '!')
@@ -904,7 +899,6 @@ namespace DalleNo
                 if (BytesToRead < iWaitChar) return;
                 byte[] data = new byte[BytesToRead];                //read bytes
                 SerialPort1.Read(data, 0, BytesToRead);
-                Buffer = System.Text.Encoding.ASCII.GetString(data);
                 byte chksum = 0;
                 // Frame layout: 64 pairs of (mask, value XOR mask) followed by one checksum byte
                 // at index 128. The checksum is the modulo-256 sum of all 128 pair bytes. Each
