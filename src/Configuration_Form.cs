@@ -264,12 +264,12 @@ namespace DalleNo
             switch (CellType)
             {
                 case 1:
-                    cellCount_high = (short)Math.Truncate((float)(D / Level * cellCount_high));
-                    cellCount_low = (short)Math.Truncate((float)(D / Level * cellCount_low));                    
+                    cellCount_high = (short)Math.Truncate(D / Level * cellCount_high);
+                    cellCount_low = (short)Math.Truncate(D / Level * cellCount_low);                    
                     break;
                 case 3:
-                    cellCount_high = (short)Math.Truncate((float)(D / DD * cellCount_high));
-                    cellCount_low = (short)Math.Truncate((float)(D / DD * cellCount_low));                   
+                    cellCount_high = (short)Math.Truncate(D / DD * cellCount_high);
+                    cellCount_low = (short)Math.Truncate(D / DD * cellCount_low);                   
                     break;
                 
             }
@@ -535,7 +535,7 @@ namespace DalleNo
                                     {
                                         case "CurrentVersion":
                                             latestVersion = new Version(reader.Value);
-                                            latestVersionString = reader.Value.ToString();
+                                            latestVersionString = reader.Value;
                                             break;
                                         case "SoftwareUrl":
                                             latestVersionDownload = reader.Value;
@@ -776,7 +776,7 @@ namespace DalleNo
             if (cmbCellCount.SelectedIndex == 0) byteData[19] = 1;
             else
             {
-                byteData[19] = (byte)Convert.ToInt16(cmbCellCount.Text.Trim("S".ToCharArray()).ToString());
+                byteData[19] = (byte)Convert.ToInt16(cmbCellCount.Text.Trim("S".ToCharArray()));
             }
             byteData[20] = (byte)(cmbCutOffLi.SelectedIndex + 1);
             foreach (Control c in grpLVC.Controls)
@@ -1006,7 +1006,7 @@ namespace DalleNo
 
         private void lnkInstructions_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start(Application.StartupPath.ToString()+"\\help.chm");
+            Process.Start(Application.StartupPath+"\\help.chm");
         }
 
         private void LinkWebsite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
