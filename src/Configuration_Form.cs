@@ -49,7 +49,7 @@ namespace DalleNo
         {
             // All 65 bytes start as 0xff. Model-specific slots that a model does not set therefore
             // keep 0xff when written.
-            for (int i = 0; i < 65; i++) byteData[i] = 0xff;
+            for (int i = 0; i < byteData.Length; i++) byteData[i] = 0xff;
             rtbState.Text = " Welcome to APS ESC Computer Linking Software\n Please choose COM port. ";
             PopulateListBoxes();                            //populate list boxes
             InitPortNames();                                //load port names into the ComPort combo box
@@ -746,7 +746,7 @@ namespace DalleNo
                     // TabIndex 7 is rbnTimingOther, which stores the free degree + 1 (0 to 30
                     // becomes 1 to 31). The fixed buttons have TabIndex 0 to 6 in 5-degree steps.
                     // For example, rbnTiming25 with TabIndex 5 gives 5 × 5 + 1 = 26.
-                    if (c.TabIndex == 7)
+                    if (c.TabIndex == rbnTimingOther.TabIndex)
                     {
                         byteData[14] = (byte)(cmbTimingDegree.Value + 1);
                     }
