@@ -196,7 +196,7 @@ namespace DalleNo
             // 
             this.timerFlashData.Enabled = true;
             this.timerFlashData.Interval = 1000;
-            this.timerFlashData.Tick += new System.EventHandler(this.timerFlash_Tick);
+            this.timerFlashData.Tick += new System.EventHandler(this.timerFlashData_Tick);
             // 
             // timerReceive
             // 
@@ -1571,7 +1571,7 @@ namespace DalleNo
             this.btnDemo.TabIndex = 156;
             this.btnDemo.Text = "DEMO";
             this.btnDemo.UseVisualStyleBackColor = true;
-            this.btnDemo.Click += new System.EventHandler(this.button1_Click);
+            this.btnDemo.Click += new System.EventHandler(this.btnDemo_Click);
             // 
             // bnOpenClose
             // 

@@ -38,9 +38,9 @@ namespace DalleNo
             SerialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(SerialPort1_DataReceived);
             // Mono never raises DataReceived, so there the open port is polled
             timerReceive.Enabled = Type.GetType("Mono.Runtime") != null;
-            this.Load += new EventHandler(Form1_Load);
+            this.Load += new EventHandler(Configuration_Form_Load);
         }
-        private void Form1_Load(object sender, EventArgs e)
+        private void Configuration_Form_Load(object sender, EventArgs e)
         {
             LoadForms();
         }
@@ -86,7 +86,7 @@ namespace DalleNo
         
 
         /// <summary>
-        /// Item order in every combo box here is part of the protocol. Values_to_date sends
+        /// Item order in every combo box here is part of the protocol. Values_to_data sends
         /// SelectedIndex + 1 and SetReadValues maps it back, so inserting or reordering items
         /// shifts the meaning of stored bytes.
         /// </summary>
@@ -460,7 +460,7 @@ namespace DalleNo
             byte[] sendByte = new byte[1];
             rtbState.ForeColor = Color.Red;
             rtbState.Text = "\nNow writing the ESC ......\nAbsolutely don't disconnect the ESC";
-            Values_to_date();
+            Values_to_data();
 
             // The checksum is the byte sum, modulo 256, of every mask and every value. Example:
             // values 1 and 3 with zero masks give 0 + 1 + 0 + 3 = 4. It must be reset before each
@@ -616,7 +616,7 @@ namespace DalleNo
         }
         
         /// <summary>
-        /// Inverse of Values_to_date. Each stored value minus 1 is matched against a radio button's
+        /// Inverse of Values_to_data. Each stored value minus 1 is matched against a radio button's
         /// TabIndex or a combo index. Defaults are loaded first, so out-of-range values leave the
         /// factory choice in place.
         /// </summary>
@@ -677,7 +677,7 @@ namespace DalleNo
             // The cell count is stored as the actual cell number, not an index, so it is shown only
             // when the list holds that count. Otherwise Auto stays.
             if (cmbCellCount.Items.Contains(byteData[19].ToString() + "S")) cmbCellCount.Text = byteData[19].ToString() + "S";
-            // A value of 1 is the Auto marker written by Values_to_date, so Auto is shown.
+            // A value of 1 is the Auto marker written by Values_to_data, so Auto is shown.
             if (byteData[19] == 1) cmbCellCount.Text = "Auto";
 
             if ((byteData[20] - 1) < cmbCutOffLi.Items.Count) cmbCutOffLi.SelectedIndex = byteData[20] - 1;
@@ -720,7 +720,7 @@ namespace DalleNo
         /// TabIndex + 1, which depends on the designer TabIndex values. Reordering tab stops
         /// changes the protocol values.
         /// </summary>
-        private void Values_to_date()
+        private void Values_to_data()
         {
             foreach (Control c in grpDragBrake.Controls)
             {
@@ -1041,7 +1041,7 @@ namespace DalleNo
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnDemo_Click(object sender, EventArgs e)
         {
             grpESCtype.Enabled = true;
             grpSetting.Enabled = true;
@@ -1082,7 +1082,7 @@ namespace DalleNo
         /// diagnostics text built after a read, so the label follows changes made by writes and
         /// model selection.
         /// </summary>
-        private void timerFlash_Tick(object sender, EventArgs e)
+        private void timerFlashData_Tick(object sender, EventArgs e)
         {
             string temp = "";
              for (byte i = 4; i < 34; i++)
