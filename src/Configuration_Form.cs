@@ -233,43 +233,43 @@ namespace DalleNo
             // This is called from the battery radio buttons even before a model is chosen, so an
             // empty selection must be tolerated.
             if (cmbESCVersion.SelectedItem == null) return;       
-            string str = cmbESCVersion.SelectedItem.ToString();
+            string model = cmbESCVersion.SelectedItem.ToString();
             int i = 0;
-            string str1 = null, str2 = null;
+            string lowDigits = null, highDigits = null;
             // The post-increment means each test inspects the character after the one just
             // compared to '-'. For "Air 3-16S" this collects "3" and leaves i just past the dash.
             // A name without a dash would run past the end and throw.
-            while (str[i++] != '-')
-                if ((str[i] >= '0') && (str[i] <= '9'))
+            while (model[i++] != '-')
+                if ((model[i] >= '0') && (model[i] <= '9'))
                 {
-                    str1 += str[i];
+                    lowDigits += model[i];
 
                 }
             // Stopping at Length - 1 skips the trailing 'S'. For "Air 3-16S" this collects "16".
-            while (i < str.Length - 1)
+            while (i < model.Length - 1)
             {
-                if ((str[i] >= '0') && (str[i] <= '9'))
+                if ((model[i] >= '0') && (model[i] <= '9'))
                 {
-                    str2 += str[i];
+                    highDigits += model[i];
 
                 }
                 i++;
             }
             cmbCellCount.Items.Clear();
             cmbCellCount.Items.Add("Auto");
-            decimal DD = 3.0M, D = 4.2M, Level = 1.6M;
+            decimal voltFe = 3.0M, voltLi = 4.2M, voltNi = 1.6M;
             // Convert.ToInt16 turns a null string into 0, so a name without digits gives a range
             // starting at 0S.
-            short cellCount_low = Convert.ToInt16(str1), cellCount_high = Convert.ToInt16(str2);
+            short cellCount_low = Convert.ToInt16(lowDigits), cellCount_high = Convert.ToInt16(highDigits);
             switch (CellType)
             {
                 case 1:
-                    cellCount_high = (short)Math.Truncate(D / Level * cellCount_high);
-                    cellCount_low = (short)Math.Truncate(D / Level * cellCount_low);                    
+                    cellCount_high = (short)Math.Truncate(voltLi / voltNi * cellCount_high);
+                    cellCount_low = (short)Math.Truncate(voltLi / voltNi * cellCount_low);                    
                     break;
                 case 3:
-                    cellCount_high = (short)Math.Truncate(D / DD * cellCount_high);
-                    cellCount_low = (short)Math.Truncate(D / DD * cellCount_low);                   
+                    cellCount_high = (short)Math.Truncate(voltLi / voltFe * cellCount_high);
+                    cellCount_low = (short)Math.Truncate(voltLi / voltFe * cellCount_low);                   
                     break;
                 
             }
@@ -886,9 +886,9 @@ namespace DalleNo
                     }
                           );                                       
                     int BytesToRead = SerialPort1.BytesToRead;                     //read encode bytes                   
-                    byte[] data4 = new byte[BytesToRead];
+                    byte[] leftover = new byte[BytesToRead];
                     // Mono's Read waits for a byte even when none is asked for
-                    if (BytesToRead > 0) SerialPort1.Read(data4, 0, BytesToRead);                   
+                    if (BytesToRead > 0) SerialPort1.Read(leftover, 0, BytesToRead);                   
                 }
             }
             else
